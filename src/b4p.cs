@@ -196,9 +196,9 @@ private string[] localVars = null;
 				b4pdir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
 				cPPC = "true";
 				// Handle CE device directory path format
-				if(b4pdir.StartsWith("file:\\") == true)
+				if(b4pdir.StartsWith("file:" + Path.DirectorySeparatorChar) == true)
 				{
-					b4pdir = b4pdir.Remove(0,6);
+					b4pdir = b4pdir.Remove(0,5).TrimStart('\\');
 					if(System.Environment.OSVersion.Platform != System.PlatformID.WinCE) cPPC = "false";
 				}
 				
