@@ -2992,7 +2992,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			bool var_g = false;
 
 			// Guaranteed winnings by reached position: 0..3 pay 0, 4..8 pay 10 000, 9..14 pay 320
-			// 000 and 15 pays 1 000 000.
+			// 000 and 15 pays 10 000 000.
 			string tmp_3453 = (string)var_pozice;
 			while (true){
 			if(tmp_3453 == "0" || tmp_3453 == "1" || tmp_3453 == "2" || tmp_3453 == "3")
@@ -3012,7 +3012,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			}
 			else if(tmp_3453 == "15")
 			{
-			var_b = "1000000";
+			var_b = "10000000";
 			var_g = true;
 			}
 				if(var_g || tmp_3453 != "")
