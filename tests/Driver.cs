@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -49,7 +50,7 @@ namespace Milionar.Tests
 			ArrayList programs = new ArrayList();
 			try
 			{
-				foreach(Form form in Application.OpenForms)
+				foreach(CEnhancedForm form in Application.OpenForms.OfType<CEnhancedForm>())
 				{
 					object program = typeof(CEnhancedForm).GetField("b4p", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 					if(programs.Contains(program) == false) programs.Add(program);
@@ -168,10 +169,13 @@ namespace Milionar.Tests
 			File.WriteAllText(Path.Combine(Folder, "Hiscore.ami"), text);
 		}
 
+		//Ends the program, and fails the test if a ShowError box is open on its thread.
 		public void Dispose()
 		{
 			if(this.Thread.IsAlive == true)
 			{
+				string box = this.Get(() => Application.OpenForms.Cast<Form>().Where(form => (form is CEnhancedForm) == false && form.InvokeRequired == false).Select(form => form.Text).FirstOrDefault());
+				Assert.True(box == null, "an error box was open: " + box);
 				this.Do(delegate()
 				{
 					this.Program.quitFlag = true;
