@@ -30,6 +30,12 @@ namespace Milionar.Tests
 			return records;
 		}
 
+		//The question file that _form2_show reads at a position.
+		private static string FileFor(int position)
+		{
+			return position < 5 ? "lehke.ami" : position < 11 ? "stredni.ami" : "tezke.ami";
+		}
+
 		//The record on the screen, found by its question in the file.
 		private static string[] Shown(Driver game, string file)
 		{
@@ -65,14 +71,13 @@ namespace Milionar.Tests
 			{
 				game.NewGame();
 				HashSet<string> orders = new HashSet<string>();
-				foreach(string position in new string[] { "0", "5", "11" })
+				foreach(int position in new int[] { 0, 5, 11 })
 				{
-					string file = position == "0" ? "lehke.ami" : position == "5" ? "stredni.ami" : "tezke.ami";
 					for(int i = 0; i < 15; i++)
 					{
-						game.SetVar("pozice", position);
+						game.SetVar("pozice", position.ToString());
 						game.Do(() => ((b4p.del0)game.Program.htSubs["_form2_show"])());
-						string[] record = Shown(game, file);
+						string[] record = Shown(game, FileFor(position));
 						string[] texts = Texts(game);
 						Assert.Equal(record[1 + "abcd".IndexOf(record[5])], game.Text(Driver.Slot(game.Var("spravne"))));
 						orders.Add(string.Join(",", texts.Select(t => Array.IndexOf(record, t))));
@@ -255,7 +260,7 @@ namespace Milionar.Tests
 				for(int position = 0; position < 15; position++)
 				{
 					Assert.Equal(position.ToString(), game.Var("pozice"));
-					Shown(game, position < 5 ? "lehke.ami" : position < 11 ? "stredni.ami" : "tezke.ami");
+					Shown(game, FileFor(position));
 					game.Answer(true);
 				}
 				game.Until(() => game.Control<Form>("_milionarkonec").Visible, "the end screen");
