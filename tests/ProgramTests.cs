@@ -51,7 +51,15 @@ namespace Milionar.Tests
 				game.ToMenu();
 				game.Do(() => game.Control<MenuItem>("_mnuabout").PerformClick());
 				Assert.True(game.Visible("_form7"));
-				Assert.StartsWith("Milionář\n\r(C)2009 Jan Evletro", game.Text("_label2"));
+				Assert.StartsWith("Milionář\n(C)2009 Jan Evletro", game.Text("_label2"));
+				Assert.True(game.Get(delegate()
+				{
+					Label label = game.Control<Label>("_label2");
+					using(Graphics graphics = label.CreateGraphics())
+					{
+						return graphics.MeasureString(label.Text, label.Font, label.Width).Height <= label.Height;
+					}
+				}), "the about text fits its label");
 				Assert.NotNull(game.Get(() => game.Control<PictureBox>("_image2").Image));
 				game.Do(delegate()
 				{
