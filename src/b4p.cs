@@ -1958,7 +1958,8 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 		}//End Sub
 
 		/// <summary>
-		/// Advances to the next rung and reopens the question screen. var_cas and var_vyhra are
+		/// Advances to the next rung after a right answer and reopens the question screen. A wrong
+		/// answer keeps the position, which the end screen pays from. var_cas and var_vyhra are
 		/// reset so the next question starts with a full clock and no win.
 		/// </summary>
 		private string _milionar_close()
@@ -1966,8 +1967,8 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			try{
 			_timer3.Enabled =  Convert.ToBoolean( "false".ToLower(cul)) ;
 			var_cas = "60";
+			var_pozice = ((var_pozice == "" ? 0 : double.Parse( var_pozice , cul )) + (CompareEqual(var_vyhra,"1") ? 1 : 0)).ToString(cul) ;
 			var_vyhra = "0";
-			var_pozice = ((var_pozice == "" ? 0 : double.Parse( var_pozice , cul )) + 1).ToString(cul) ;
 			_form2.show();
 			return "";
 			

@@ -115,10 +115,13 @@ namespace Milionar.Tests
 			using(Driver game = new Driver())
 			{
 				game.NewGame();
+				game.SetVar("pozice", "14");
 				string right = game.Text(Driver.Slot(game.Var("spravne")));
 				Assert.Equal("Toto je špatná odpověd....\n\rSpravně bylo: " + right + "...", game.Answer(false));
 				game.Until(() => game.Control<Form>("_milionarkonec").Visible, "the end screen");
 				Assert.False(game.Visible("_form2"));
+				Assert.Equal("Vaše výhra 320000 Kč", game.Text("_imagebutton29"));
+				Assert.False(game.Visible("_textbox2"));
 			}
 		}
 
