@@ -18,8 +18,11 @@ namespace Milionar.Tests
 			{
 				Assert.True(game.Visible("_intro"));
 				Assert.Null(game.Get(() => game.Control<PictureBox>("_image1").Image));
+				//The tick is read as the menu opens: the fast intro timer goes on ticking after it.
+				string tick = null;
+				game.Do(() => game.Control<Form>("_form1").VisibleChanged += delegate { tick = tick ?? game.Var("intro"); });
 				game.ToMenu();
-				Assert.Equal("22", game.Var("intro"));
+				Assert.Equal("22", tick);
 				Assert.NotNull(game.Get(() => game.Control<PictureBox>("_image1").Image));
 				Assert.Equal("Freeware", game.Text("_itext"));
 				Assert.Equal("Nová hra", game.Text("_imagebutton1"));
