@@ -1714,7 +1714,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 
 			// Maps the position to the prize just won and highlights its rung. Rungs 10 000 and
 			// 320 000 are also painted yellow once passed, which marks the guaranteed levels.
-			string tmp_33fc = (string)var_pozice;
+			string tmp_33fc = var_pozice;
 			// The loop stands in for a switch on a string. A matched case sets the flag and
 			// leaves. An unmatched non-empty value also leaves, with nothing done. Only an empty
 			// value goes round once more as "0", so an empty position is treated as the first rung
@@ -1833,7 +1833,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			bool var_h = false;
 
 			// Picks the success sound by stage: r1 for 0..4, r2 for 5..9 and r3 for 10..15.
-			string tmp_33fe = (string)var_pozice;
+			string tmp_33fe = var_pozice;
 			while (true){
 			if(tmp_33fe == "0" || tmp_33fe == "1" || tmp_33fe == "2" || tmp_33fe == "3" || tmp_33fe == "4")
 			{
@@ -1866,7 +1866,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			var_a = System.Math.Floor( ((double) rnd.Next(Convert.ToInt32("1"),Convert.ToInt32("5")+1))).ToString(cul) ;
 			bool var_i = false;
 
-			string tmp_33ff = (string)var_a;
+			string tmp_33ff = var_a;
 			while (true){
 			if(tmp_33ff == "1" || tmp_33ff == "2" || tmp_33ff == "3")
 			{
@@ -1889,7 +1889,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 
 			// var_spravne already holds the shuffled slot letter, so reading that button's text
 			// gives the correct answer as the player saw it.
-			string tmp_3400 = (string)var_spravne;
+			string tmp_3400 = var_spravne;
 			while (true){
 			if(tmp_3400 == "a")
 			{
@@ -1989,7 +1989,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 
 			string  var_f = "";
 			try{
-			var_name = (string)( _textbox2.Text )  ;
+			var_name = _textbox2.Text;
 			bool var_g = (_textbox2.Text == "") ;
 			if(var_g)
 			{
@@ -2032,8 +2032,8 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			{
 			string tmp_3407 = ( (System.IO.StreamReader)htStreams["cn1"] ).ReadLine();
 			var_b = tmp_3407;
-			var_a = (string)(tmp_3407==null?"@eof@":var_b);
-			var_c = (string)( var_a )  ;
+			var_a = tmp_3407==null?"@eof@":var_b;
+			var_c = var_a;
 			var_g = CompareEqual(var_a,"@eof@") ;
 			if(var_g)
 			{
@@ -2043,7 +2043,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			var_g = CompareEqual(var_a,"@eof@") ;
 			if(var_g) break;
 			};//End While
-			_textbox1.Text = (string)( var_e )  ;
+			_textbox1.Text = var_e;
 			var_g = htStreams.Contains("cn1") ;
 			if(var_g)
 			{
@@ -2136,13 +2136,13 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			var_a = System.Math.Floor( ((double) rnd.Next(Convert.ToInt32("1"),Convert.ToInt32("10")))).ToString(cul) ;
 			bool var_b = false;
 
-			string tmp_3425 = (string)var_a;
+			string tmp_3425 = var_a;
 			while (true){
 			if(tmp_3425 == "1" || tmp_3425 == "2" || tmp_3425 == "3")
 			{
 			bool var_c = false;
 
-			string tmp_3426 = (string)var_spravne;
+			string tmp_3426 = var_spravne;
 			while (true){
 			if(tmp_3426 == "a")
 			{
@@ -2189,7 +2189,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			{
 			bool var_d = false;
 
-			string tmp_3427 = (string)var_spravne;
+			string tmp_3427 = var_spravne;
 			while (true){
 			if(tmp_3427 == "a")
 			{
@@ -2235,7 +2235,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			{
 			bool var_e = false;
 
-			string tmp_3428 = (string)var_spravne;
+			string tmp_3428 = var_spravne;
 			while (true){
 			if(tmp_3428 == "a")
 			{
@@ -2312,7 +2312,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			try{
 			bool var_b = false;
 
-			string tmp_342b = (string)var_pozice;
+			string tmp_342b = var_pozice;
 			while (true){
 			if(tmp_342b == "0" || tmp_342b == "1" || tmp_342b == "2" || tmp_342b == "3" || tmp_342b == "4")
 			{
@@ -2357,7 +2357,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			// The result is set before _napinani.show, because the show handler and the prize
 			// screen read var_vyhra and var_napinani.
 			var_vyhra = "0";
-			var_napinani = (string)( _imagebutton8.Text )  ;
+			var_napinani = _imagebutton8.Text;
 			if(CompareEqual(var_spravne,"a"))
 			{
 			var_vyhra = "1";
@@ -2376,7 +2376,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			{
 			var_vyhra = "1";
 			}
-			var_napinani = (string)( _imagebutton9.Text )  ;
+			var_napinani = _imagebutton9.Text;
 			_napinani.show();
 			return "";
 			
@@ -2391,7 +2391,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			{
 			var_vyhra = "1";
 			}
-			var_napinani = (string)( _imagebutton10.Text )  ;
+			var_napinani = _imagebutton10.Text;
 			_napinani.show();
 			return "";
 			
@@ -2406,7 +2406,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			{
 			var_vyhra = "1";
 			}
-			var_napinani = (string)( _imagebutton11.Text )  ;
+			var_napinani = _imagebutton11.Text;
 			_napinani.show();
 			return "";
 			
@@ -2423,7 +2423,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			_imagebutton30.Text = var_napinani;
 			bool var_b = false;
 
-			string tmp_343c = (string)var_pozice;
+			string tmp_343c = var_pozice;
 			while (true){
 			// Suspense time grows with the stage. Positions 0..4 wait 1 s with no music. For 5..9
 			// the wait is 4..7 s, for 10..11 it is 5..8 s, for 12..13 it is 9..13 s and for 14 it
@@ -2540,13 +2540,13 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			var_f = System.Math.Floor( ((double) rnd.Next(Convert.ToInt32("1"),Convert.ToInt32("10")))).ToString(cul) ;
 			bool var_g = false;
 
-			string tmp_343e = (string)var_f;
+			string tmp_343e = var_f;
 			while (true){
 			if(tmp_343e == "1" || tmp_343e == "2" || tmp_343e == "3" || tmp_343e == "4" || tmp_343e == "5" || tmp_343e == "6")
 			{
 			bool var_h = false;
 
-			string tmp_343f = (string)var_spravne;
+			string tmp_343f = var_spravne;
 			while (true){
 			if(tmp_343f == "a")
 			{
@@ -2594,7 +2594,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			{
 			bool var_i = false;
 
-			string tmp_3440 = (string)var_spravne;
+			string tmp_3440 = var_spravne;
 			while (true){
 			if(tmp_3440 == "a")
 			{
@@ -2684,7 +2684,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			var_a = System.Math.Floor( ((double) rnd.Next(Convert.ToInt32("1"),Convert.ToInt32("5")))).ToString(cul) ;
 			bool var_b = false;
 
-			string tmp_3449 = (string)var_a;
+			string tmp_3449 = var_a;
 			while (true){
 			if(tmp_3449 == "0" || tmp_3449 == "1")
 			{
@@ -2749,13 +2749,13 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			var_a = System.Math.Floor( ((double) rnd.Next(Convert.ToInt32("1"),Convert.ToInt32("10")))).ToString(cul) ;
 			bool var_b = false;
 
-			string tmp_344d = (string)var_a;
+			string tmp_344d = var_a;
 			while (true){
 			if(tmp_344d == "0" || tmp_344d == "1" || tmp_344d == "2" || tmp_344d == "3" || tmp_344d == "4" || tmp_344d == "5" || tmp_344d == "6")
 			{
 			bool var_c = false;
 
-			string tmp_344e = (string)var_spravne;
+			string tmp_344e = var_spravne;
 			while (true){
 			if(tmp_344e == "a")
 			{
@@ -2797,7 +2797,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			{
 			bool var_d = false;
 
-			string tmp_344f = (string)var_spravne;
+			string tmp_344f = var_spravne;
 			while (true){
 			if(tmp_344f == "a")
 			{
@@ -2994,7 +2994,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 
 			// Guaranteed winnings by reached position: 0..3 pay 0, 4..8 pay 10 000, 9..14 pay 320
 			// 000 and 15 pays 10 000 000.
-			string tmp_3453 = (string)var_pozice;
+			string tmp_3453 = var_pozice;
 			while (true){
 			if(tmp_3453 == "0" || tmp_3453 == "1" || tmp_3453 == "2" || tmp_3453 == "3")
 			{
@@ -3033,8 +3033,8 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			{
 			string tmp_3454 = ( (System.IO.StreamReader)htStreams["cn1"] ).ReadLine();
 			var_d = tmp_3454;
-			var_a = (string)(tmp_3454==null?"@eof@":var_d);
-			var_c = (string)( var_a )  ;
+			var_a = tmp_3454==null?"@eof@":var_d;
+			var_c = var_a;
 			var_h = CompareEqual(var_a,"@eof@") ;
 			if(var_h)
 			{
@@ -3045,7 +3045,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			var_h = CompareEqual(var_a,"@eof@") ;
 			if(var_h) break;
 			};//End While
-			_textbox1.Text = (string)( var_e )  ;
+			_textbox1.Text = var_e;
 			var_h = htStreams.Contains("cn1") ;
 			if(var_h)
 			{
@@ -3130,7 +3130,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			var_intro = ((var_intro == "" ? 0 : double.Parse( var_intro , cul )) + 1).ToString(cul) ;
 			bool var_b = false;
 
-			string tmp_3458 = (string)var_intro;
+			string tmp_3458 = var_intro;
 			while (true){
 			if(tmp_3458 == "2")
 			{
@@ -3232,7 +3232,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			_zvuktimer.Enabled =  Convert.ToBoolean( "true".ToLower(cul)) ;
 			bool var_r = false;
 
-			string tmp_345c = (string)var_e;
+			string tmp_345c = var_e;
 			while (true){
 			if(tmp_345c == "1" || tmp_345c == "2" || tmp_345c == "3")
 			{
@@ -3254,7 +3254,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 
 			// The lifeline flags are strings "0" or "1". Any other non-empty value leaves the
 			// button as it was.
-			string tmp_345d = (string)var_napoveda;
+			string tmp_345d = var_napoveda;
 			while (true){
 			if(tmp_345d == "0")
 			{
@@ -3276,7 +3276,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			}
 			bool var_t = false;
 
-			string tmp_345e = (string)var_napovedatel;
+			string tmp_345e = var_napovedatel;
 			while (true){
 			if(tmp_345e == "0")
 			{
@@ -3298,7 +3298,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			}
 			bool var_u = false;
 
-			string tmp_345f = (string)var_napovedapub;
+			string tmp_345f = var_napovedapub;
 			while (true){
 			if(tmp_345f == "0")
 			{
@@ -3333,7 +3333,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			_imagebutton11.ForeColor =  Color.FromArgb( 255 , 255 , 255 )  ;
 			bool var_v = false;
 
-			string tmp_3460 = (string)var_pozice;
+			string tmp_3460 = var_pozice;
 			while (true){
 			// Positions 0..4 read easy questions, 5..10 medium, and 11..15 hard. The pool size is
 			// taken from the matching count set in _globals.
@@ -3378,7 +3378,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			for (double var_i = (var_b == "" ? 0 : double.Parse( var_b , cul )); var_i <= (var_pozice == "" ? 0 : double.Parse( var_pozice , cul )); var_i = var_i + 1, var_b = var_i.ToString(cul))
 			{
 			string tmp_3461 = ( (string[]) var_byla)[ (int)(var_b == "" ? 0 : double.Parse( var_b , cul )) ];
-			bool var_w = CompareEqual((string)(tmp_3461==null?"":tmp_3461),var_n) ;
+			bool var_w = CompareEqual(tmp_3461==null?"":tmp_3461,var_n) ;
 			if(var_w)
 			{
 			var_n = System.Math.Floor( ((double) rnd.Next(Convert.ToInt32("1"),Convert.ToInt32((var_k == "" ? 0 : double.Parse( var_k , cul )))))).ToString(cul) ;
@@ -3393,19 +3393,19 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			for (double var_j = (var_l == "" ? 0 : double.Parse( var_l , cul )); var_j <= (var_n == "" ? 0 : double.Parse( var_n , cul )); var_j = var_j + 1, var_l = var_j.ToString(cul))
 			{
 			string tmp_3462 = ( (System.IO.StreamReader)htStreams["con"] ).ReadLine();
-			var_cislo = (string)(tmp_3462==null?"@eof@":tmp_3462);
+			var_cislo = tmp_3462==null?"@eof@":tmp_3462;
 			string tmp_3463 = ( (System.IO.StreamReader)htStreams["con"] ).ReadLine();
-			var_otazka = (string)(tmp_3463==null?"@eof@":tmp_3463);
+			var_otazka = tmp_3463==null?"@eof@":tmp_3463;
 			string tmp_3464 = ( (System.IO.StreamReader)htStreams["con"] ).ReadLine();
-			var_a = (string)(tmp_3464==null?"@eof@":tmp_3464);
+			var_a = tmp_3464==null?"@eof@":tmp_3464;
 			string tmp_3465 = ( (System.IO.StreamReader)htStreams["con"] ).ReadLine();
-			var_b = (string)(tmp_3465==null?"@eof@":tmp_3465);
+			var_b = tmp_3465==null?"@eof@":tmp_3465;
 			string tmp_3466 = ( (System.IO.StreamReader)htStreams["con"] ).ReadLine();
-			var_c = (string)(tmp_3466==null?"@eof@":tmp_3466);
+			var_c = tmp_3466==null?"@eof@":tmp_3466;
 			string tmp_3467 = ( (System.IO.StreamReader)htStreams["con"] ).ReadLine();
-			var_d = (string)(tmp_3467==null?"@eof@":tmp_3467);
+			var_d = tmp_3467==null?"@eof@":tmp_3467;
 			string tmp_3468 = ( (System.IO.StreamReader)htStreams["con"] ).ReadLine();
-			var_spravne = (string)(tmp_3468==null?"@eof@":tmp_3468);
+			var_spravne = tmp_3468==null?"@eof@":tmp_3468;
 			};//End For
 			bool var_x = htStreams.Contains("con") ;
 			if(var_x)
@@ -3441,7 +3441,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			// correct slot becomes "c", which is _imagebutton10 holding var_b.
 			bool var_y = false;
 
-			string tmp_346a = (string)var_k;
+			string tmp_346a = var_k;
 			while (true){
 			if(tmp_346a == "1")
 			{
@@ -3546,7 +3546,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			// depend on that.
 			bool var_z = false;
 
-			string tmp_346c = (string)var_l;
+			string tmp_346c = var_l;
 			while (true){
 			if(tmp_346c == "1")
 			{
