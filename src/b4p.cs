@@ -130,7 +130,7 @@ private string[] localVars = null;
 		private EnhancedControls.CEnhancedImageButton _imagebutton14 = null;
 		private EnhancedControls.CEnhancedTimer _timer3 = null;
 		private EnhancedControls.CEnhancedImageButton _imagebutton13 = null;
-		private object  var_byla = null;
+		private string[]  var_byla = null;
 		private string  var_stredni = "";
 		private string  var_a = "";
 		private string  var_b = "";
@@ -425,7 +425,7 @@ private string[] localVars = null;
 			this._napinani.name = "_napinani";
 			this._napinani.Text = "Milionář";
 			this._napinani.BackColor = Color.FromArgb(-2302756 );
-			this._napinani.graphics.FillRectangle(new SolidBrush(this._napinani.BackColor) ,0 , 0, this._napinani.Width, this._napinani.Height);this._napinani.MyBitmap = (Bitmap)Other.GetBitmapFromString("gamescoreboard.jpg");
+			this._napinani.graphics.FillRectangle(new SolidBrush(this._napinani.BackColor) ,0 , 0, this._napinani.Width, this._napinani.Height);this._napinani.MyBitmap = Other.GetBitmapFromString("gamescoreboard.jpg");
 			this._napinani.AddEvents();
 			//Control collection
 			this.htControls.Add("_napinani", this._napinani);
@@ -461,7 +461,7 @@ private string[] localVars = null;
 			this._imagebutton30.Visible = true;
 			//Control properties
 
-			this._imagebutton30.MyBitmap = (Bitmap)Other.GetBitmapFromString("buttongame.jpg");
+			this._imagebutton30.MyBitmap = Other.GetBitmapFromString("buttongame.jpg");
 
 			this._imagebutton30.Font = new Font(this._imagebutton30.Font.Name, System.Convert.ToSingle(12), this._imagebutton30.Font.Style);
 
@@ -514,7 +514,7 @@ this._label2.Font = new Font(this._label2.Font.Name, System.Convert.ToSingle(12)
 			this._image2.Enabled = true;
 			this._image2.Visible = true;
 			//Control properties
-			this._image2.MyImageMode = "cStretchImage";			this._image2.MyBitmap = (Bitmap)Other.GetBitmapFromString("");
+			this._image2.MyImageMode = "cStretchImage";			this._image2.MyBitmap = Other.GetBitmapFromString("");
 
 			this._image2.AddEvents();
 			//Control collection
@@ -525,7 +525,7 @@ this._label2.Font = new Font(this._label2.Font.Name, System.Convert.ToSingle(12)
 			this._milionarkonec.name = "_milionarkonec";
 			this._milionarkonec.Text = "Milionar";
 			this._milionarkonec.BackColor = Color.FromArgb(-2302756 );
-			this._milionarkonec.graphics.FillRectangle(new SolidBrush(this._milionarkonec.BackColor) ,0 , 0, this._milionarkonec.Width, this._milionarkonec.Height);this._milionarkonec.MyBitmap = (Bitmap)Other.GetBitmapFromString("gamescoreboard.jpg");
+			this._milionarkonec.graphics.FillRectangle(new SolidBrush(this._milionarkonec.BackColor) ,0 , 0, this._milionarkonec.Width, this._milionarkonec.Height);this._milionarkonec.MyBitmap = Other.GetBitmapFromString("gamescoreboard.jpg");
 			this._milionarkonec.AddEvents();
 			//Control collection
 			this.htControls.Add("_milionarkonec", this._milionarkonec);
@@ -708,7 +708,7 @@ this._imagebutton29.Font = new Font(this._imagebutton29.Font.Name, System.Conver
 			this._form1.name = "_form1";
 			this._form1.Text = "Milionář";
 			this._form1.BackColor = Color.FromArgb(-2302756 );
-			this._form1.graphics.FillRectangle(new SolidBrush(this._form1.BackColor) ,0 , 0, this._form1.Width, this._form1.Height);this._form1.MyBitmap = (Bitmap)Other.GetBitmapFromString("title.jpg");
+			this._form1.graphics.FillRectangle(new SolidBrush(this._form1.BackColor) ,0 , 0, this._form1.Width, this._form1.Height);this._form1.MyBitmap = Other.GetBitmapFromString("title.jpg");
 			this._form1.AddEvents();
 			//Control collection
 			this.htControls.Add("_form1", this._form1);
@@ -944,7 +944,7 @@ this._itext.Font = new Font(this._itext.Font.Name, System.Convert.ToSingle(11), 
 			this._image1.Enabled = true;
 			this._image1.Visible = true;
 			//Control properties
-			this._image1.MyImageMode = "cStretchImage";			this._image1.MyBitmap = (Bitmap)Other.GetBitmapFromString("");
+			this._image1.MyImageMode = "cStretchImage";			this._image1.MyBitmap = Other.GetBitmapFromString("");
 
 			this._image1.AddEvents();
 			//Control collection
@@ -955,7 +955,7 @@ this._itext.Font = new Font(this._itext.Font.Name, System.Convert.ToSingle(11), 
 			this._form2.name = "_form2";
 			this._form2.Text = "Milionář";
 			this._form2.BackColor = Color.FromArgb(-2302756 );
-			this._form2.graphics.FillRectangle(new SolidBrush(this._form2.BackColor) ,0 , 0, this._form2.Width, this._form2.Height);this._form2.MyBitmap = (Bitmap)Other.GetBitmapFromString("gamescreen.jpg");
+			this._form2.graphics.FillRectangle(new SolidBrush(this._form2.BackColor) ,0 , 0, this._form2.Width, this._form2.Height);this._form2.MyBitmap = Other.GetBitmapFromString("gamescreen.jpg");
 			this._form2.AddEvents();
 			//Control collection
 			this.htControls.Add("_form2", this._form2);
@@ -979,7 +979,7 @@ this._itext.Font = new Font(this._itext.Font.Name, System.Convert.ToSingle(11), 
 			this._napovedapublikum.Visible = true;
 			//Control properties
 
-			this._napovedapublikum.MyBitmap = (Bitmap)Other.GetBitmapFromString("people.jpg");
+			this._napovedapublikum.MyBitmap = Other.GetBitmapFromString("people.jpg");
 
 			this._napovedapublikum.Font = new Font(this._napovedapublikum.Font.Name, System.Convert.ToSingle(9), this._napovedapublikum.Font.Style);
 
@@ -1030,7 +1030,7 @@ this._itext.Font = new Font(this._itext.Font.Name, System.Convert.ToSingle(11), 
 			this._napovedatelefon.Visible = true;
 			//Control properties
 
-			this._napovedatelefon.MyBitmap = (Bitmap)Other.GetBitmapFromString("phone.jpg");
+			this._napovedatelefon.MyBitmap = Other.GetBitmapFromString("phone.jpg");
 
 			this._napovedatelefon.Font = new Font(this._napovedatelefon.Font.Name, System.Convert.ToSingle(9), this._napovedatelefon.Font.Style);
 
@@ -1058,7 +1058,7 @@ this._itext.Font = new Font(this._itext.Font.Name, System.Convert.ToSingle(11), 
 			this._napoveda1.Visible = true;
 			//Control properties
 
-			this._napoveda1.MyBitmap = (Bitmap)Other.GetBitmapFromString("5050.jpg");
+			this._napoveda1.MyBitmap = Other.GetBitmapFromString("5050.jpg");
 
 			this._napoveda1.Font = new Font(this._napoveda1.Font.Name, System.Convert.ToSingle(9), this._napoveda1.Font.Style);
 
@@ -1145,7 +1145,7 @@ this._imagebutton12.Font = new Font(this._imagebutton12.Font.Name, System.Conver
 			this._imagebutton11.Visible = true;
 			//Control properties
 
-			this._imagebutton11.MyBitmap = (Bitmap)Other.GetBitmapFromString("buttongame.jpg");
+			this._imagebutton11.MyBitmap = Other.GetBitmapFromString("buttongame.jpg");
 
 			this._imagebutton11.Font = new Font(this._imagebutton11.Font.Name, System.Convert.ToSingle(9), this._imagebutton11.Font.Style);
 
@@ -1173,7 +1173,7 @@ this._imagebutton12.Font = new Font(this._imagebutton12.Font.Name, System.Conver
 			this._imagebutton10.Visible = true;
 			//Control properties
 
-			this._imagebutton10.MyBitmap = (Bitmap)Other.GetBitmapFromString("buttongame.jpg");
+			this._imagebutton10.MyBitmap = Other.GetBitmapFromString("buttongame.jpg");
 
 			this._imagebutton10.Font = new Font(this._imagebutton10.Font.Name, System.Convert.ToSingle(9), this._imagebutton10.Font.Style);
 
@@ -1201,7 +1201,7 @@ this._imagebutton12.Font = new Font(this._imagebutton12.Font.Name, System.Conver
 			this._imagebutton9.Visible = true;
 			//Control properties
 
-			this._imagebutton9.MyBitmap = (Bitmap)Other.GetBitmapFromString("buttongame.jpg");
+			this._imagebutton9.MyBitmap = Other.GetBitmapFromString("buttongame.jpg");
 
 			this._imagebutton9.Font = new Font(this._imagebutton9.Font.Name, System.Convert.ToSingle(9), this._imagebutton9.Font.Style);
 
@@ -1229,7 +1229,7 @@ this._imagebutton12.Font = new Font(this._imagebutton12.Font.Name, System.Conver
 			this._imagebutton8.Visible = true;
 			//Control properties
 
-			this._imagebutton8.MyBitmap = (Bitmap)Other.GetBitmapFromString("buttongame.jpg");
+			this._imagebutton8.MyBitmap = Other.GetBitmapFromString("buttongame.jpg");
 
 			this._imagebutton8.Font = new Font(this._imagebutton8.Font.Name, System.Convert.ToSingle(9), this._imagebutton8.Font.Style);
 
@@ -1264,7 +1264,7 @@ this._label1.Font = new Font(this._label1.Font.Name, System.Convert.ToSingle(14)
 			this._milionar.name = "_milionar";
 			this._milionar.Text = "Milionář";
 			this._milionar.BackColor = Color.FromArgb(-2302756 );
-			this._milionar.graphics.FillRectangle(new SolidBrush(this._milionar.BackColor) ,0 , 0, this._milionar.Width, this._milionar.Height);this._milionar.MyBitmap = (Bitmap)Other.GetBitmapFromString("gamescoreboard.jpg");
+			this._milionar.graphics.FillRectangle(new SolidBrush(this._milionar.BackColor) ,0 , 0, this._milionar.Width, this._milionar.Height);this._milionar.MyBitmap = Other.GetBitmapFromString("gamescoreboard.jpg");
 			this._milionar.AddEvents();
 			//Control collection
 			this.htControls.Add("_milionar", this._milionar);
@@ -1942,7 +1942,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			// so repeats are avoided only within one game.
 			for (double var_i = (var_b == "" ? 0 : double.Parse( var_b , cul )); var_i <= 16; var_i = var_i + 1, var_b = var_i.ToString(cul))
 			{
-			  ( (string[]) var_byla)[ (int)(var_b == "" ? 0 : double.Parse( var_b , cul )) ] = "0";
+			  var_byla[ (int)(var_b == "" ? 0 : double.Parse( var_b , cul )) ] = "0";
 			};//End For
 			return "";
 			
@@ -2955,7 +2955,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			try{
 			// The picture is loaded when the form is shown, rather than in initialize, where an
 			// empty name is passed.
-			_image2.MyBitmap = (Bitmap)Other.GetBitmapFromString( "i1.jpg" );
+			_image2.MyBitmap = Other.GetBitmapFromString( "i1.jpg" );
 			var_a = "";
 			var_a = '\n'.ToString(cul) + '\r'.ToString(cul);
 			this.Other.Sound( System.IO.Path.Combine( b4pdir , ( "intro.wav"  ) ));
@@ -3134,7 +3134,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			while (true){
 			if(tmp_3458 == "2")
 			{
-			_image1.MyBitmap = (Bitmap)Other.GetBitmapFromString( "i1.jpg" );
+			_image1.MyBitmap = Other.GetBitmapFromString( "i1.jpg" );
 			var_b = true;
 			}
 			else if(tmp_3458 == "3")
@@ -3154,7 +3154,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			}
 			else if(tmp_3458 == "9")
 			{
-			_image1.MyBitmap = (Bitmap)Other.GetBitmapFromString( "i2.jpg" );
+			_image1.MyBitmap = Other.GetBitmapFromString( "i2.jpg" );
 			_itext.Text =  "BrisaBex software"  ;
 			var_b = true;
 			}
@@ -3165,12 +3165,12 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			}
 			else if(tmp_3458 == "13")
 			{
-			_image1.MyBitmap = (Bitmap)Other.GetBitmapFromString( "i3.jpg" );
+			_image1.MyBitmap = Other.GetBitmapFromString( "i3.jpg" );
 			var_b = true;
 			}
 			else if(tmp_3458 == "15")
 			{
-			_image1.MyBitmap = (Bitmap)Other.GetBitmapFromString( "i4.jpg" );
+			_image1.MyBitmap = Other.GetBitmapFromString( "i4.jpg" );
 			var_b = true;
 			}
 			else if(tmp_3458 == "16")
@@ -3377,14 +3377,14 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			// only with the slots that come after the match, not with those already passed.
 			for (double var_i = (var_b == "" ? 0 : double.Parse( var_b , cul )); var_i <= (var_pozice == "" ? 0 : double.Parse( var_pozice , cul )); var_i = var_i + 1, var_b = var_i.ToString(cul))
 			{
-			string tmp_3461 = ( (string[]) var_byla)[ (int)(var_b == "" ? 0 : double.Parse( var_b , cul )) ];
+			string tmp_3461 = var_byla[ (int)(var_b == "" ? 0 : double.Parse( var_b , cul )) ];
 			bool var_w = CompareEqual(tmp_3461==null?"":tmp_3461,var_n) ;
 			if(var_w)
 			{
 			var_n = System.Math.Floor( ((double) rnd.Next(Convert.ToInt32("1"),Convert.ToInt32((var_k == "" ? 0 : double.Parse( var_k , cul )))))).ToString(cul) ;
 			}
 			};//End For
-			( (string[]) var_byla)[ (int)(var_pozice == "" ? 0 : double.Parse( var_pozice , cul )) ] = var_n;
+			var_byla[ (int)(var_pozice == "" ? 0 : double.Parse( var_pozice , cul )) ] = var_n;
 			var_l = "1";
 			// Each record is seven lines: number, question, answers a to d, and the letter of the
 			// correct answer. Reading n records leaves the fields holding record n, so the file
