@@ -167,8 +167,6 @@ private string[] localVars = null;
 		}
 
 
-		// SECTION 1 - Program Startup and Initialization //
-
 		//Program Constructor
 		// Initializes the program, sets up error handling, and checks the execution environment
 		public b4p(string[] args)
@@ -2535,8 +2533,8 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 			var_b = ( (100) - ( (var_c == "" ? 0 : double.Parse( var_c , cul )) ) - ( (var_e == "" ? 0 : double.Parse( var_e , cul )) ) - ( (var_d == "" ? 0 : double.Parse( var_d , cul )) ) ).ToString(cul) ;
 			var_a = System.Math.Floor( ((double) rnd.Next(Convert.ToInt32("1"),Convert.ToInt32((var_b == "" ? 0 : double.Parse( var_b , cul )) - 1)))).ToString(cul) ;
 			var_f = "0";
-			// Draws 1..9. Values 1..6 use the first layout of shares and 7..9 the second. The
-			// correct answer always receives var_c in both.
+			// Draws 1..9. Values 1..6 use the first layout of shares, which gives var_c to the
+			// correct answer. Values 7..9 use the second, which gives var_c to a wrong answer.
 			var_f = System.Math.Floor( ((double) rnd.Next(Convert.ToInt32("1"),Convert.ToInt32("10")))).ToString(cul) ;
 			bool var_g = false;
 
@@ -2895,7 +2893,7 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 		/// <summary>
 		/// Runs once the prize screen has been shown for its delay. The end screen opens on a wrong
 		/// answer or at position 14. Closing _milionar then fires _milionar_close, which advances
-		/// the position and opens the next question.
+		/// the position after a right answer and opens the next question.
 		/// </summary>
 		private string _timer3_tick()
 		{
@@ -2939,8 +2937,8 @@ this._imagebutton13.Font = new Font(this._imagebutton13.Font.Name, System.Conver
 		private string _form7_close()
 		{
 			try{
-			// Restarts the menu clock and music, which were paused while the about screen was
-			// open.
+			// Stops the about screen's sound. The menu clock and music timers were not paused while
+			// it was open, so they go on, and the music returns at the next _zvukmenu tick.
 			this.Other.Sound( System.IO.Path.Combine( b4pdir , ( ""  ) ));
 			_timer1.Enabled =  Convert.ToBoolean( "true".ToLower(cul)) ;
 			_zvukmenu.Enabled =  Convert.ToBoolean( "true".ToLower(cul)) ;
